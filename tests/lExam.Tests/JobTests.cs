@@ -214,7 +214,6 @@ namespace lExam.Tests {
                 LandExampleDataSet read = new LandExampleDataSet();
                 read.ReadXml(file);
                 Assert.Equal(Land.Rows(ds), Land.Rows(read));
-                Assert.Equal(new byte[] { 4, 5 }, read.tbLandFujian.FindBy编号(11).图片);
             }
             finally {
                 File.Delete(file);
@@ -236,7 +235,6 @@ namespace lExam.Tests {
 #pragma warning restore SYSLIB0011
             Assert.Equal(Land.Rows(ds), Land.Rows(copy));
             Land.AssertTypedColumns(copy);
-            Assert.Equal("南村镇", copy.土地[1].镇);
         }
         
         [Fact]

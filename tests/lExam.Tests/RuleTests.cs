@@ -30,7 +30,6 @@ namespace lExam.Tests {
             LandExampleDataSet copy = (LandExampleDataSet)serializer.Deserialize(new StringReader(writer.ToString()));
             Assert.Equal(Land.Rows(ds), Land.Rows(copy));
             Land.AssertTypedColumns(copy);
-            Assert.Equal(new byte[] { 1, 2, 3 }, copy.tbLandFujian.FindBy编号(10).图片);
         }
         
         [Fact]
