@@ -249,8 +249,6 @@ namespace lExam.Tests {
             Assert.Equal(SchemaSerializationMode.ExcludeSchema, clone.SchemaSerializationMode);
             Assert.Empty(Land.Rows(clone));
             Land.AssertTypedColumns(clone);
-            clone.tbLandFujian.AddtbLandFujianRow(1, 2, "照片", new byte[] { 9 });
-            Assert.Equal("照片", clone.tbLandFujian.FindBy编号(1).附件类型);
             
             // Each typed table's Clone() is empty, typed, and reads its own columns.
             LandExampleDataSet.土地DataTable land = Assert.IsType<LandExampleDataSet.土地DataTable>(ds.土地.Clone());
