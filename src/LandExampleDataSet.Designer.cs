@@ -393,7 +393,7 @@ namespace lExam {
             xs.Add(dsSchema);
             return type;
         }
-		#region
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class DictionaryRow : global::System.Data.DataRow {
             
@@ -1418,9 +1418,6 @@ namespace lExam {
                 }
             }
         }
-
-
-		#endregion
         
         public delegate void DictionaryRowChangeEventHandler(object sender, DictionaryRowChangeEvent e);
         
