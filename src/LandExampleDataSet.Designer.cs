@@ -3142,5 +3142,3 @@ namespace lExam {
         }
     }
 }
-
-#pragma warning restore 1591
